@@ -1,0 +1,58 @@
+namespace DataFormWizard6 {
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.InteropServices.ComTypes;
+    
+    
+    
+    internal sealed partial class __ctlWizard_EventProvider : __ctlWizard_Event, IDisposable {
+        
+        private IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            IConnectionPoint tempConnectionPoint = null;
+            System.Guid CTL_E_GUID = new System.Guid(new byte[] {
+                        234,
+                        161,
+                        42,
+                        238,
+                        193,
+                        230,
+                        209,
+                        17,
+                        190,
+                        125,
+                        198,
+                        56,
+                        21,
+                        0,
+                        0,
+                        0});
+            // Throws a COMException instead of returning null when the container has no connection
+            // point for this interface ID.
+            m_ConnectionPointContainer.FindConnectionPoint(ref CTL_E_GUID, out tempConnectionPoint);
+            m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            // Each call to Init replaces the helper list with an empty one.
+            m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        /// <summary>
+        /// The cast throws InvalidCastException if the container does not implement
+        /// IConnectionPointContainer. Init is not called here.
+        /// </summary>
+        public __ctlWizard_EventProvider(object container) {
+            m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
+        }
+        
+        public void Dispose() {
+            Finalize();
+            // Suppressing finalization keeps the garbage collector from repeating the cleanup that
+            // Dispose has already run.
+            System.GC.SuppressFinalize(this);
+        }
+    }
+}
