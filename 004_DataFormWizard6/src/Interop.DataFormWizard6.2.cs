@@ -49,9 +49,8 @@ namespace DataFormWizard6 {
         }
         
         public void Dispose() {
-            Finalize();
-            // Suppressing finalization keeps the garbage collector from repeating the cleanup that
-            // Dispose has already run.
+            // The provider has no finalizer of its own to run; suppressing finalization is all
+            // Dispose does.
             System.GC.SuppressFinalize(this);
         }
     }

@@ -46,9 +46,8 @@ namespace NorvoVel {
         }
 
         public void Dispose() {
-            this.Finalize();
-            // Finalize does the cleanup, and suppressing it afterwards stops the finalizer from
-            // running it again.
+            // The provider has no finalizer of its own to run; suppressing finalization is all
+            // Dispose does.
             System.GC.SuppressFinalize(this);
         }
     }
