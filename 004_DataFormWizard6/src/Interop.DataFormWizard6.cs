@@ -44,6 +44,19 @@ namespace DataFormWizard6
         /// </summary>
         [DispId(0x60030046), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         bool BuildDataForm();
+        /// <summary>
+        /// The control's public variables that AxDataFormWizard6.AxctlWizard reads and writes.
+        /// </summary>
+        [DispId(0x40030000)]
+        VBE VBInst { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x40030001)]
+        object AppWizForm { [return: MarshalAs(UnmanagedType.IDispatch)] get; [param: MarshalAs(UnmanagedType.IDispatch)] set; }
+        [DispId(0x40030002)]
+        object AppWizClass { [return: MarshalAs(UnmanagedType.IDispatch)] get; [param: MarshalAs(UnmanagedType.IDispatch)] set; }
+        [DispId(0x40030003)]
+        bool FromAppWizard { get; set; }
+        [DispId(0x40030010)]
+        DataFormTypeConstants m_DataFormType { get; set; }
     }
     /// <summary>
     /// ComSourceInterfaces takes event interface names separated by null characters and ended by a
@@ -72,6 +85,16 @@ namespace DataFormWizard6
           [In, Out] ref short nRes, [In, Out] ref short nButtonLeft, [In, Out] ref short nSpace);
         [DispId(0x60030046), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern bool BuildDataForm();
+        [DispId(0x40030000)]
+        public virtual extern VBE VBInst { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(0x40030001)]
+        public virtual extern object AppWizForm { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: MarshalAs(UnmanagedType.IDispatch)] set; }
+        [DispId(0x40030002)]
+        public virtual extern object AppWizClass { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [param: MarshalAs(UnmanagedType.IDispatch)] set; }
+        [DispId(0x40030003)]
+        public virtual extern bool FromAppWizard { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
+        [DispId(0x40030010)]
+        public virtual extern DataFormTypeConstants m_DataFormType { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] get; [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] set; }
         /// <summary>
         /// These members have no DispId because they are not part of _ctlWizard. They implement the
         /// other interfaces in the class's list.
@@ -272,5 +295,27 @@ namespace DataFormWizard6
         {
             m_dwCookie = 0;
         }
+    }
+    /// <summary>
+    /// Coclass interfaces: each carries the GUID of its class's default interface.
+    /// </summary>
+    [ComImport, Guid("EE2AA1E6-E6C1-11D1-BE7D-C63815000000"), CoClass(typeof(ctlWizardClass))]
+    public interface ctlWizard : _ctlWizard, __ctlWizard_Event
+    {
+    }
+    [ComImport, Guid("EE2AA1EB-E6C1-11D1-BE7D-C63815000000"), CoClass(typeof(IDFExtClass))]
+    public interface IDFExt : _IDFExt
+    {
+    }
+    /// <summary>
+    /// The control's event interface, whose IID __ctlWizard_EventProvider looks up.
+    /// </summary>
+    [ComImport, Guid("EE2AA1EA-E6C1-11D1-BE7D-C63815000000"), TypeLibType((short)4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface __ctlWizard
+    {
+    }
+    [ComEventInterface(typeof(__ctlWizard), typeof(__ctlWizard_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    public interface __ctlWizard_Event
+    {
     }
 }

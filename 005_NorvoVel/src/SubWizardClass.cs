@@ -140,6 +140,15 @@ namespace NorvoVel
         public virtual extern string get_Heading();
 
         /// <summary>
+        /// IWizSummary declares these four as properties, the form in which ctlWizardClass
+        /// implements them.
+        /// </summary>
+        extern stdole.IPictureDisp SubWiz.IWizSummary.Picture { get; }
+        extern string SubWiz.IWizSummary.Text { get; }
+        extern string SubWiz.IWizSummary.Caption { get; }
+        extern string SubWiz.IWizSummary.Heading { get; }
+
+        /// <summary>
         /// The Report* getters supply the text, caption, type and default file name of the summary
         /// report.
         /// </summary>
@@ -170,5 +179,57 @@ namespace NorvoVel
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string get_WizardSectionName();
+    }
+
+    /// <summary>
+    /// The interface AxNorvoVel.AxSubWizard casts its control to: the members of SubWizardClass
+    /// that no other interface declares. The code states no GUID for it, so this one was generated
+    /// here and must be replaced by the registered type library's.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("310FF82B-7447-4183-A744-E8B598A3E6B5")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    public interface _SubWizard
+    {
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        DataFormWizard6.BindType get_BindingType();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void set_BindingType([System.Runtime.InteropServices.InAttribute()] DataFormWizard6.BindType BindingType);
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
+        string get_BindingName();
+
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        void set_BindingName([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string BindingName);
+    }
+
+    /// <summary>
+    /// Coclass interface of SubWizardClass; it carries the GUID of _SubWizard, its default interface.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("310FF82B-7447-4183-A744-E8B598A3E6B5")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(SubWizardClass))]
+    public interface SubWizard : _SubWizard, __SubWizard_Event
+    {
+    }
+
+    /// <summary>
+    /// The control's event interface, whose IID __SubWizard_EventProvider looks up.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("D5288404-E6C5-11D1-BE7D-C63815000000")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4112)]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    public interface __SubWizard
+    {
+    }
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__SubWizard), typeof(__SubWizard_EventProvider))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface __SubWizard_Event
+    {
     }
 }
