@@ -194,14 +194,11 @@ namespace AxAppWizard6
             paramsArray[3] = "";
             paramsArray[4] = "";
 
-            // The alias points at the same array, so the values Invoke writes back are also
-            // visible through paramsArray.
-            Object[] _temp_paramsArray = paramsArray;
             Type type = typeof(AppWizard6._SubWizard);
             // GetMethod by name alone throws AmbiguousMatchException if the interface ever gains a
             // second AddDataForm overload.
             MethodInfo methodInfo = type.GetMethod("AddDataForm");
-            methodInfo.Invoke(this.ocx, _temp_paramsArray);
+            methodInfo.Invoke(this.ocx, paramsArray);
             // These casts assume the control leaves each slot's type unchanged. If a slot came
             // back with a different type, the cast would throw InvalidCastException.
             sTempFile = (string)paramsArray[0];
@@ -225,8 +222,7 @@ namespace AxAppWizard6
                 throw new AxHost.InvalidActiveXStateException("Navigate", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // The index is passed by ref, so the control may change it while it navigates.
-            SubWiz.NavigationResultConstants _Navigate = this.ocx.Navigate(ref index);
-            return _Navigate;
+            return this.ocx.Navigate(ref index);
         }
 
         public virtual void optAppType_Click(ref short index)
@@ -262,8 +258,7 @@ namespace AxAppWizard6
             {
                 throw new AxHost.InvalidActiveXStateException("MenuCode", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _MenuCode = this.ocx.MenuCode(ref sMenuCodeName, ref sMenu, ref sSubMenu, ref ctlNewSubMenu);
-            return _MenuCode;
+            return this.ocx.MenuCode(ref sMenuCodeName, ref sMenu, ref sSubMenu, ref ctlNewSubMenu);
         }
 
         public virtual void AddToolbarCode(ref string sCode, ref string sName, ref string sText)
@@ -281,8 +276,7 @@ namespace AxAppWizard6
             {
                 throw new AxHost.InvalidActiveXStateException("GetMenuName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _GetMenuName = this.ocx.GetMenuName(ref sMenu);
-            return _GetMenuName;
+            return this.ocx.GetMenuName(ref sMenu);
         }
 
         /// <summary>
@@ -344,8 +338,7 @@ namespace AxAppWizard6
             {
                 throw new AxHost.InvalidActiveXStateException("StatementLine", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int _StatementLine = this.ocx.StatementLine(tok, ref codeBlk);
-            return _StatementLine;
+            return this.ocx.StatementLine(tok, ref codeBlk);
         }
 
         /// <summary>

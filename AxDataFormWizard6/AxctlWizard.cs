@@ -47,7 +47,7 @@ namespace AxDataFormWizard6
 					// on the unattached control.
 					throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VBInst", System.Windows.Forms.AxHost.ActiveXInvokeKind.PropertyGet);
 				}
-				return (VBIDE.VBE)(this.ocx.VBInst);
+				return this.ocx.VBInst;
 			}
 			set
 			{
@@ -228,8 +228,7 @@ namespace AxDataFormWizard6
 			{
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("BuildDataForm", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool ret = this.ocx.BuildDataForm();
-			return ret;
+			return this.ocx.BuildDataForm();
 		}
 
 		/// <summary>

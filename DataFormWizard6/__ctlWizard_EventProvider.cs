@@ -35,7 +35,7 @@ namespace DataFormWizard6 {
             // Throws a COMException instead of returning null when the container has no connection
             // point for this interface ID.
             m_ConnectionPointContainer.FindConnectionPoint(ref CTL_E_GUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             // Each call to Init replaces the helper list with an empty one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }

@@ -33,7 +33,7 @@ namespace NorvoVel {
             // Throws if no connection point exists for this interface, leaving the fields below
             // unset.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
