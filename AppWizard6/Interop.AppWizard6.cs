@@ -11,7 +11,7 @@ namespace AppWizard6
     /// DispIds are those the host states; the three-argument AddDataForm of the host finds
     /// AddDataForm by name, so there is only the one.
     /// </summary>
-    [ComImport, Guid("9419DB2C-E6D7-4FD8-82E5-EDC7D3AAF7F1"), TypeLibType((short)4304)]
+    [ComImport, Guid("9419DB2C-E6D7-4FD8-82E5-EDC7D3AAF7F1"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _SubWizard
     {
         [DispId(1073938436)]
@@ -62,12 +62,12 @@ namespace AppWizard6
     /// The control's event interface: the one AxSubWizardEventMulticaster implements and the
     /// host's CreateSink connects. Its IID is the one __SubWizard_EventProvider looks up.
     /// </summary>
-    [ComImport, Guid("B5FB4BDB-0D2D-11D2-8D70-00A0C98B28E2"), TypeLibType((short)4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("B5FB4BDB-0D2D-11D2-8D70-00A0C98B28E2"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __SubWizard
     {
     }
 
-    [ComEventInterface(typeof(__SubWizard), typeof(__SubWizard_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    [ComEventInterface(typeof(__SubWizard), typeof(__SubWizard_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __SubWizard_Event
     {
     }

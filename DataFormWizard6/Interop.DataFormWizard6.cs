@@ -7,12 +7,11 @@ using VBIDE;
 namespace DataFormWizard6
 {
     /// <summary>
-    /// TypeLibType 4304 combines FHidden, FDual, FNonExtensible and FDispatchable. Because the
-    /// interface is dual, calls can bind through the vtable, so the members must stay in this
-    /// order; inserting or reordering them sends calls to the wrong slot. The GUID has to match the
-    /// registered type library.
+    /// Because the interface is dual, calls can bind through the vtable, so the members must stay
+    /// in this order; inserting or reordering them sends calls to the wrong slot. The GUID has to
+    /// match the registered type library.
     /// </summary>
-    [ComImport, Guid("EE2AA1E6-E6C1-11D1-BE7D-C63815000000"), TypeLibType((short)4304)]
+    [ComImport, Guid("EE2AA1E6-E6C1-11D1-BE7D-C63815000000"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _ctlWizard
     {
         /// <summary>
@@ -61,10 +60,10 @@ namespace DataFormWizard6
     /// <summary>
     /// ComSourceInterfaces takes event interface names separated by null characters and ended by a
     /// double null. Here __ctlWizard is the only source interface, and it is the one
-    /// __ctlWizard_SinkHelper implements. TypeLibType 32 is FControl. ClassInterface 0 means no
-    /// class interface is generated, so members are reached only through the listed interfaces.
+    /// __ctlWizard_SinkHelper implements. With ClassInterfaceType.None no class interface is
+    /// generated, so members are reached only through the listed interfaces.
     /// </summary>
-    [TypeLibType((short)32), ComSourceInterfaces("DataFormWizard6.__ctlWizard\0\0"), ClassInterface((short)0), Guid("EE2AA1E7-E6C1-11D1-BE7D-C63815000000"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FControl), ComSourceInterfaces("DataFormWizard6.__ctlWizard\0\0"), ClassInterface(ClassInterfaceType.None), Guid("EE2AA1E7-E6C1-11D1-BE7D-C63815000000"), ComImport]
     public class ctlWizardClass : _ctlWizard, ctlWizard, __ctlWizard_Event, IHostWizNotify, ISubWiz, IWizIntro,
       IWizSummary, IWizProfile
     {
@@ -251,7 +250,7 @@ namespace DataFormWizard6
     /// This uses the same dual, non-extensible flags as _ctlWizard. Member order fixes the vtable
     /// layout, so new members cannot be placed between existing ones.
     /// </summary>
-    [ComImport, TypeLibType((short)4304), Guid("EE2AA1EB-E6C1-11D1-BE7D-C63815000000")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("EE2AA1EB-E6C1-11D1-BE7D-C63815000000")]
     public interface _IDFExt
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -267,9 +266,9 @@ namespace DataFormWizard6
         bool DataFormConnection([MarshalAs(UnmanagedType.Interface), In] Connection dfwConn, [MarshalAs(UnmanagedType.BStr), In] string sConnect, [MarshalAs(UnmanagedType.BStr), In] string SQL);
     }
     /// <summary>
-    /// TypeLibType 2 is FCanCreate, which lets the class be instantiated directly from its GUID.
+    /// FCanCreate lets the class be instantiated directly from its GUID.
     /// </summary>
-    [Guid("EE2AA1EC-E6C1-11D1-BE7D-C63815000000"), TypeLibType((short)2), ClassInterface((short)0), ComImport]
+    [Guid("EE2AA1EC-E6C1-11D1-BE7D-C63815000000"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class IDFExtClass : _IDFExt, IDFExt
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
@@ -310,11 +309,11 @@ namespace DataFormWizard6
     /// <summary>
     /// The control's event interface, whose IID __ctlWizard_EventProvider looks up.
     /// </summary>
-    [ComImport, Guid("EE2AA1EA-E6C1-11D1-BE7D-C63815000000"), TypeLibType((short)4112), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport, Guid("EE2AA1EA-E6C1-11D1-BE7D-C63815000000"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __ctlWizard
     {
     }
-    [ComEventInterface(typeof(__ctlWizard), typeof(__ctlWizard_EventProvider)), TypeLibType((short)16), ComVisible(false)]
+    [ComEventInterface(typeof(__ctlWizard), typeof(__ctlWizard_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
     public interface __ctlWizard_Event
     {
     }

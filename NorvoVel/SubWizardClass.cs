@@ -188,7 +188,7 @@ namespace NorvoVel
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("310FF82B-7447-4183-A744-E8B598A3E6B5")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4304)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _SubWizard
     {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -220,14 +220,14 @@ namespace NorvoVel
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D5288404-E6C5-11D1-BE7D-C63815000000")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)4112)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     public interface __SubWizard
     {
     }
 
     [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__SubWizard), typeof(__SubWizard_EventProvider))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short)16)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public interface __SubWizard_Event
     {
