@@ -12,13 +12,13 @@ namespace AppWizard6
 
         private void Init()
         {
-            IConnectionPoint pCP = null;
-            Guid g = new Guid(new byte[] {
+            IConnectionPoint tempConnectionPoint = null;
+            Guid eventInterfaceId = new Guid(new byte[] {
                 0xdb, 0x4b, 0xfb, 0xb5, 0x2d, 0x0d, 210, 0x11, 0x8d, 0x70,
                 0, 160, 0xc9, 0x8b, 40, 0xe2 });
             // A failing HRESULT, such as no matching connection point, surfaces as COMException.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = pCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out tempConnectionPoint);
+            this.m_ConnectionPoint = tempConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -15,7 +15,7 @@ namespace DataFormWizard6 {
         
         private void Init() {
             IConnectionPoint tempConnectionPoint = null;
-            System.Guid CTL_E_GUID = new System.Guid(new byte[] {
+            System.Guid eventInterfaceId = new System.Guid(new byte[] {
                         234,
                         161,
                         42,
@@ -34,7 +34,7 @@ namespace DataFormWizard6 {
                         0});
             // Throws a COMException instead of returning null when the container has no connection
             // point for this interface ID.
-            m_ConnectionPointContainer.FindConnectionPoint(ref CTL_E_GUID, out tempConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             // Each call to Init replaces the helper list with an empty one.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

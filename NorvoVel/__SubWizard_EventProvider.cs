@@ -13,7 +13,7 @@ namespace NorvoVel {
 
         private void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            System.Guid tempGuid = new System.Guid(new byte[] {
+            System.Guid eventInterfaceId = new System.Guid(new byte[] {
                     4,
                     132,
                     40,
@@ -32,7 +32,7 @@ namespace NorvoVel {
                     0});
             // Throws if no connection point exists for this interface, leaving the fields below
             // unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out tempConnectionPoint);
             m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
