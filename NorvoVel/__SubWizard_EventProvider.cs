@@ -1,4 +1,4 @@
-#pragma warning disable CSharpWarnings::CS1591
+#pragma warning disable CS1591
 
 namespace NorvoVel {
     
@@ -52,4 +52,4 @@ namespace NorvoVel {
         }
     }
 }
-#pragma warning restore CSharpWarnings::CS1591
+#pragma warning restore CS1591
